@@ -114,6 +114,9 @@ namespace BLL
         /// </summary>
         private void RefreshTool()
         {
+            // Focus leaves the pages before they are removed: under Mono, removing the page that
+            // holds the focused control fails once no page is left to select.
+            ActiveControl = stTab;
             if (InputMode == ClsPub.Enum_InputMode.LookOver)
             {
                 stTab.SelectedIndex = 0;
@@ -137,7 +140,6 @@ namespace BLL
                 stTab.TabPages.Remove(tabPage1);
                 stTab.TabPages.Remove(tabPage2);
                 stTab.TabPages.Add(tabPage2);
-                stTab.TabPages[0].Hide();
                 grdMain.Enabled = false;
                 tc.Enabled = true;
                 yl.Enabled = false;
@@ -275,8 +277,8 @@ namespace BLL
         #region Save（保存）
         private bool Save()
         {
-            // After a successful add, Init clears the fields and HItemID for the next entry, then
-            // the list is reloaded.
+            // After a successful add, Init clears the template name and HItemID for the next entry,
+            // keeping the document's name and model, then the list is reloaded.
             if (InputMode == ClsPub.Enum_InputMode.AddRow)
             {
                 if (oAreaSet.AddNew() == true)
@@ -495,8 +497,9 @@ namespace BLL
                     // Radio buttons are deliberately left as they are.
                     case "RadioButton":
                         break;
+                    // Read-only boxes hold the caller's document and are kept for the next entry.
                     case "TextBox":
-                        ((TextBox)sControl).Text = "";
+                        if (!((TextBox)sControl).ReadOnly) ((TextBox)sControl).Text = "";
                         break;
                     case "DateTimePicker":
                         ((DateTimePicker)sControl).Value = System.DateTime.Today;
