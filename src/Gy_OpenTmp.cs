@@ -24,7 +24,9 @@ namespace BLL
         public ClsPub.Enum_InputMode InputMode;
         public long HItemID;
         public string sCondition;
-        public ClsPub.Enum_OKTag OKTag;
+        // NO until the user picks a template, so a dialog closed with the window's X reports
+        // nothing chosen.
+        public ClsPub.Enum_OKTag OKTag = ClsPub.Enum_OKTag.NO;
         public string sBillName;
         public string sBillModel;
         public string sOpenTmp;
@@ -512,27 +514,27 @@ namespace BLL
         #region 返回
         /// <summary>
         /// The chosen name goes into sOpenTmp before the form is hidden, so the caller reads it
-        /// together with OKTag = Yes.
+        /// together with OKTag = Yes; with no row to choose the dialog stays open.
         /// </summary>
         private void fh_Click(object sender, EventArgs e)
         {
-            DataBack();
+            if (DataBack() == false) return;
             OKTag = ClsPub.Enum_OKTag.Yes;
             this.Visible = false;
         }
-        private void DataBack()
+        private bool DataBack()
         {
-            // With no current row sOpenTmp keeps whatever it held before, yet the callers still
-            // set OKTag to Yes.
-            if (grdMain.CurrentRow == null) return;
+            // False when there is no current row, so the callers neither hide nor set OKTag.
+            if (grdMain.CurrentRow == null) return false;
             // Reads the template name from the column found by header "模板名称"; a null cell value
             // would throw here.
             sOpenTmp = grdMain.Rows[grdMain.CurrentRow.Index].Cells[HOpenTmpCol].Value.ToString();
+            return true;
         }
 
         private void grdMain_DoubleClick_1(object sender, EventArgs e)
         {
-            DataBack();
+            if (DataBack() == false) return;
             OKTag = ClsPub.Enum_OKTag.Yes;
             this.Visible = false;
         }

@@ -172,8 +172,15 @@ public class Gy_OpenTmpTests : IDisposable
     [Fact]
     public void ReturnAndDoubleClickHandTheChosenTemplateToTheCaller()
     {
-        Store(sModel, "A4", "A5");
         Gy_OpenTmp oFrm = Open();
+        Action DoubleClick = () => typeof(Control).GetMethod("OnDoubleClick", Any).Invoke(Get<DataGridView>(oFrm, "grdMain"), new object[] { EventArgs.Empty });
+        Click(oFrm, "fh");   // an empty list has nothing to choose: the dialog stays open
+        DoubleClick();
+        Assert.True(oFrm.Visible);
+        Assert.Equal(ClsPub.Enum_OKTag.NO, oFrm.OKTag);
+
+        Store(sModel, "A4", "A5");
+        Click(oFrm, "xs");
         oFrm.cmbHPrinter.Items.Add("PDF");
         oFrm.cmbHPrinter.SelectedIndex = 0;
         oFrm.txtHPrintCopies.Text = "3";
@@ -187,7 +194,7 @@ public class Gy_OpenTmpTests : IDisposable
 
         oFrm.Show();
         Select(oFrm, 0);
-        typeof(Control).GetMethod("OnDoubleClick", Any).Invoke(Get<DataGridView>(oFrm, "grdMain"), new object[] { EventArgs.Empty });
+        DoubleClick();
         Assert.False(oFrm.Visible);
         Assert.Equal("A4", oFrm.sOpenTmp);
     }
@@ -196,6 +203,9 @@ public class Gy_OpenTmpTests : IDisposable
     public void ExitHidesWithNo()
     {
         Gy_OpenTmp oFrm = Open();
+        oFrm.Close();   // the window's X
+        Assert.Equal(ClsPub.Enum_OKTag.NO, oFrm.OKTag);
+        oFrm = Open();
         Click(oFrm, "tc");
         Assert.False(oFrm.Visible);
         Assert.Equal(ClsPub.Enum_OKTag.NO, oFrm.OKTag);
