@@ -6,7 +6,8 @@ set -euo pipefail
 cd "$(dirname "$0")"
 dpkg -s mono-complete xvfb xauth postgresql >/dev/null 2>&1 || {
     apt-get update -q && DEBIAN_FRONTEND=noninteractive apt-get install -y -q mono-complete xvfb xauth postgresql; }
-service postgresql start >/dev/null
+# a server ended just before (as at the end of a session) can hold its socket's lock for a few seconds
+for t in 1 2 3 4 5 6 7 8 9 10; do service postgresql start >/dev/null && break; [ $t -lt 10 ] || exit 1; sleep 3; done
 sql() { su postgres -c "psql -qtA -c \"$1\""; }
 [ -n "$(sql "select 1 from pg_roles where rolname='gy'")" ] || sql "create role gy login password 'gy'"
 [ -n "$(sql "select 1 from pg_database where datname='gy_opentmp'")" ] ||
