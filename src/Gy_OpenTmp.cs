@@ -19,8 +19,8 @@ namespace BLL
         private int HNumberCol = 0;
         private int HOpenTmpCol = 0;
         ClsCN oCn = new ClsCN();
-        ClsGy_OpenTmp_Ctl oAreaSet = new ClsGy_OpenTmp_Ctl();
-        ClsGy_OpenTmp_View oAreaSetHlp = new ClsGy_OpenTmp_View();
+        ClsGy_OpenTmp_Ctl oOpenTmp = new ClsGy_OpenTmp_Ctl();
+        ClsGy_OpenTmp_View oOpenTmpHlp = new ClsGy_OpenTmp_View();
         public ClsPub.Enum_InputMode InputMode;
         public long HItemID;
         public string sCondition;
@@ -162,9 +162,9 @@ namespace BLL
                     // re-fetched first so deleting a row another user already removed does
                     // nothing.
                     long sItemID = ClsPub.isLong(grdMain.Rows[grdMain.CurrentRow.Index].Cells[HItemIDCol].Value);
-                    if (oAreaSetHlp.GetInfoByID(sItemID) == true)
+                    if (oOpenTmpHlp.GetInfoByID(sItemID) == true)
                     {
-                        if (oAreaSet.DeleteByID(sItemID))
+                        if (oOpenTmp.DeleteByID(sItemID))
                         {
                             MessageBox.Show("删除项目成功！", "提示");
                             Display();
@@ -263,7 +263,7 @@ namespace BLL
                 // Callers must ensure a current row exists; here CurrentRow is dereferenced
                 // without a check.
                 long sItemID = ClsPub.isLong(grdMain.Rows[grdMain.CurrentRow.Index].Cells[HItemIDCol].Value);
-                if (oAreaSetHlp.GetInfoByID(sItemID) == true)
+                if (oOpenTmpHlp.GetInfoByID(sItemID) == true)
                 {
                     ShowData(sItemID);
                     return true;
@@ -283,7 +283,7 @@ namespace BLL
             // keeping the document's name and model, then the list is reloaded.
             if (InputMode == ClsPub.Enum_InputMode.AddRow)
             {
-                if (oAreaSet.AddNew() == true)
+                if (oOpenTmp.AddNew() == true)
                 {
                     Init();
                 }
@@ -296,7 +296,7 @@ namespace BLL
             if (InputMode == ClsPub.Enum_InputMode.ModifyRow)
             {
                 // HItemID is the record loaded by ShowData; in add mode Sub_Clear has set it to 0.
-                if (oAreaSet.ModifyByID(HItemID) == false)
+                if (oOpenTmp.ModifyByID(HItemID) == false)
                 {
                     return false;
                 }
@@ -438,12 +438,12 @@ namespace BLL
         #region ShowData
         private void ShowData(long sItemID)
         {
-            if (oAreaSetHlp.GetInfoByID(sItemID) == true)
+            if (oOpenTmpHlp.GetInfoByID(sItemID) == true)
             {
-                txtHNumber.Text = oAreaSetHlp.oModel.HNumber.ToString();
-                txtHName.Text = oAreaSetHlp.oModel.HName.ToString();
-                txtHModel.Text = oAreaSetHlp.oModel.HModel.ToString();
-                HItemID = oAreaSetHlp.oModel.HItemID;
+                txtHNumber.Text = oOpenTmpHlp.oModel.HNumber.ToString();
+                txtHName.Text = oOpenTmpHlp.oModel.HName.ToString();
+                txtHModel.Text = oOpenTmpHlp.oModel.HModel.ToString();
+                HItemID = oOpenTmpHlp.oModel.HItemID;
             }
         }
         #endregion ShowData
@@ -460,9 +460,9 @@ namespace BLL
             {
                 return false;
             }
-            oAreaSet.oModel.HNumber = txtHNumber.Text.Trim();
-            oAreaSet.oModel.HName = txtHName.Text.Trim();
-            oAreaSet.oModel.HModel = txtHModel.Text.Trim();
+            oOpenTmp.oModel.HNumber = txtHNumber.Text.Trim();
+            oOpenTmp.oModel.HName = txtHName.Text.Trim();
+            oOpenTmp.oModel.HModel = txtHModel.Text.Trim();
             return true;
         }
         #endregion
