@@ -377,8 +377,7 @@ namespace BLL
         /// </summary>
         private void Display()
         {
-            ClsCN oCn = new ClsCN();
-            DataSet oDataSet = new DataSet();
+            DataSet oDataSet;
             String sSql;
             String sOrderBy = "";
 
@@ -440,9 +439,9 @@ namespace BLL
         {
             if (oOpenTmpHlp.GetInfoByID(sItemID) == true)
             {
-                txtHNumber.Text = oOpenTmpHlp.oModel.HNumber.ToString();
-                txtHName.Text = oOpenTmpHlp.oModel.HName.ToString();
-                txtHModel.Text = oOpenTmpHlp.oModel.HModel.ToString();
+                txtHNumber.Text = oOpenTmpHlp.oModel.HNumber;
+                txtHName.Text = oOpenTmpHlp.oModel.HName;
+                txtHModel.Text = oOpenTmpHlp.oModel.HModel;
                 HItemID = oOpenTmpHlp.oModel.HItemID;
             }
         }
@@ -454,8 +453,6 @@ namespace BLL
         /// <returns>true：成功！false：失败！</returns>
         private bool WriteClass()
         {
-            ClsGy_OpenTmp_Ctl otmp = new ClsGy_OpenTmp_Ctl();
-            ClsGy_OpenTmp_View oTmpHlp = new ClsGy_OpenTmp_View();
             if (AllowSave() == false)
             {
                 return false;
