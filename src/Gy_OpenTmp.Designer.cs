@@ -321,7 +321,7 @@ namespace BLL
             this.grdMain.RowTemplate.Height = 23;
             this.grdMain.Size = new System.Drawing.Size(774, 336);
             this.grdMain.TabIndex = 0;
-            this.grdMain.DoubleClick += new System.EventHandler(this.grdMain_DoubleClick_1);
+            this.grdMain.DoubleClick += new System.EventHandler(this.grdMain_DoubleClick);
             // 
             // tabPage2
             // 

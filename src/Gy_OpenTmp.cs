@@ -529,7 +529,7 @@ namespace BLL
             return true;
         }
 
-        private void grdMain_DoubleClick_1(object sender, EventArgs e)
+        private void grdMain_DoubleClick(object sender, EventArgs e)
         {
             if (DataBack() == false) return;
             OKTag = ClsPub.Enum_OKTag.Yes;
