@@ -367,7 +367,7 @@ namespace BLL
             grdMain.ShowCellToolTips = true;			//显示单元格提示信息
             grdMain.CellBorderStyle = DataGridViewCellBorderStyle.RaisedVertical;
 
-            //从X文件中中获得显示的格式
+            //从.grd文件中获得显示的格式
             ClsPub.GetGridView(grdMain, this.Name, ClsPub.AppPath);
         }
         #endregion initGrid()
